@@ -84,6 +84,37 @@ namespace OpenFW.FtUtil {
         public FT_Pos max_advance;
     }
 
+    /// <summary>
+    /// FreeType's FT_FaceRec from its first field up to 'size', the last one read here; the
+    /// glyph slot pointer lies at offset 152, as FT.FT_SHIFT_FACEPTR_TO_GLYPHSLOTPTR64 expects.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct FT_Face {
+        public FT_Long num_faces;
+        public FT_Long face_index;
+        public FT_Long face_flags;
+        public FT_Long style_flags;
+        public FT_Long num_glyphs;
+        [MarshalAs(UnmanagedType.LPStr)] public string family_name;
+        [MarshalAs(UnmanagedType.LPStr)] public string style_name;
+        public FT_Int num_fixed_sizes;
+        public nint available_sizes;
+        public FT_Int num_charmaps;
+        public nint charmaps;
+        public FT_Generic generic;
+        public FT_BBox bbox;
+        public FT_UShort units_per_EM;
+        public FT_Short ascender;
+        public FT_Short descender;
+        public FT_Short height;
+        public FT_Short max_advance_width;
+        public FT_Short max_advance_height;
+        public FT_Short underline_position;
+        public FT_Short underline_tickness;
+        public nint glyph;
+        public nint size;
+    }
+
     [StructLayout(LayoutKind.Sequential)]
     public struct FT_GlyphClass {
         public FT_Long size;

@@ -15,7 +15,7 @@ namespace OpenFW.GlUtil
 
             // Any clip rectangle left enabled is switched off first, because clip planes are tied
             // to the coordinates in effect when they were set and would not match the new system.
-            Boolean isEnabled = GL.IsEnabled(EnableCap.ClipPlane0);
+            bool isEnabled = GL.IsEnabled(EnableCap.ClipPlane0);
             Globals.CheckError(typeof(GLU).Name, functionName, "GL.IsEnabled-1");
             if (isEnabled)
             {

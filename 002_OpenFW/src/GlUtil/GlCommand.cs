@@ -568,7 +568,7 @@ namespace OpenFW.GlUtil
         /// </summary>
         public void PushStrike(GlyphVisualEffects visualEffects, float startX, float endX, float y)
         {
-            if (_used >= _renderData.Length) throw new OverflowException();
+            if (_used > _renderData.Length) throw new OverflowException();
             // Empty or reversed spans are dropped, with a small margin so that float noise near
             // zero width does not draw anything.
             if (startX >= endX - 0.0000001f) return;

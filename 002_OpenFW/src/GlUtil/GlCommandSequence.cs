@@ -28,12 +28,17 @@ namespace OpenFW.GlUtil
 
         public void Play()
         {
+            bool insideBeginEnd = false;
             foreach (var cmd in _list)
             {
                 // After each command the GL error is checked and reported under that command's
-                // type name. This adds one GPU sync per command.
+                // type name. This adds one GPU sync per command. Between GlCmdBegin and GlCmdEnd
+                // glGetError is itself not allowed, so the check waits for GlCmdEnd.
                 cmd.Play();
-                Globals.CheckError(typeof(GlCommandSequence).Name, "Play", cmd.GetType().Name);
+                if (cmd is GlCmdBegin) insideBeginEnd = true;
+                else if (cmd is GlCmdEnd) insideBeginEnd = false;
+                if (!insideBeginEnd)
+                    Globals.CheckError(typeof(GlCommandSequence).Name, "Play", cmd.GetType().Name);
             }
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Imaging;
 using System.Threading;
 using OpenTK.Graphics.OpenGL;
 using OpenFW.GlUtil;
@@ -75,7 +74,7 @@ namespace OpenFW.SysUtil {
                 throw new ArgumentOutOfRangeException("The 'publicWidth' must be a positive value greater than 0.");
             }
 
-            if (requestedWidth <= 0) {
+            if (requestedHeight <= 0) {
                 throw new ArgumentOutOfRangeException("The 'publicHeight' must be a positive value greater than 0.");
             }
 

@@ -6,7 +6,7 @@ namespace OglAppealingApp.Properties {
     /// its property is first read, so icons that are never used cost no decoding. All members are
     /// static, so every caller in the process shares the same cached arrays.
     /// </summary>
-    public class Resources {
+    public partial class Resources {
         /// <summary>
         /// These stay null until the matching getter runs. Nothing here sets them back to null, so
         /// once one is assigned it is reused for the rest of the process. Each field belongs to

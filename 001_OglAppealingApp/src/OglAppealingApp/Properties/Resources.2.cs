@@ -11,7 +11,7 @@ namespace OglAppealingApp.Properties
     /// caller. Each property decodes only its own text, so reading one size never decodes the
     /// others.
     /// </summary>
-    public class Resources
+    public partial class Resources
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace OglAppealingApp.Properties {
     /// process. Only these combinations exist: CLOSE as 32 GTK2, EXIT as 16 and 32 in both themes,
     /// and NEW as 16 WIN. Any other size or theme has no property here.
     /// </summary>
-    public class Resources {
+    public partial class Resources {
         /// <summary>
         /// Null means the image has not been decoded yet. Only the getter below sets it, and
         /// nothing clears it.

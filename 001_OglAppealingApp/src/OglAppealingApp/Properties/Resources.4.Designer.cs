@@ -2,7 +2,7 @@ namespace OglAppealingApp.Properties {
     using System;
     
     
-    public class Resources {
+    public partial class Resources {
         
         private static byte[] _IMAGE_NETWORK_16_GTK2;
 

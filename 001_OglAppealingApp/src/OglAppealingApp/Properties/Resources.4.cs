@@ -7,7 +7,7 @@ namespace OglAppealingApp.Properties {
 	/// is static, so an instance of this class carries no state. Each property decodes its text
 	/// once and then returns the cached array.
 	/// </summary>
-	public class Resources {
+	public partial class Resources {
 		/// <summary>
 		/// Backing caches, one for each property below. A null value means the icon has not been
 		/// decoded yet; each field is filled only by its own getter.

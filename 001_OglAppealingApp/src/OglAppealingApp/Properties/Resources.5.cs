@@ -10,7 +10,7 @@ namespace OglAppealingApp.Properties {
 	/// The caller picks the property, and nothing in this class checks which platform is running.
 	/// Each icon has its own field, so reading one icon never decodes another.
 	/// </summary>
-	public class Resources {
+	public partial class Resources {
 
 		/// <summary>
 		/// Null means "not decoded yet". Nothing in this class sets it back to null, so once a

@@ -6,7 +6,7 @@ namespace OglAppealingApp.Properties {
     /// demand. Nothing is decoded until a property is first read, so an image that is never asked
     /// for costs no decoding work and no array memory.
     /// </summary>
-    public class Resources {
+    public partial class Resources {
         /// <summary>
         /// Cache for IMAGE_WARNING_16. Null means not yet decoded. Once set it is never cleared, so
         /// the array stays reachable for as long as the class is loaded.

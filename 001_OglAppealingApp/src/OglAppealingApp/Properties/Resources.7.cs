@@ -6,7 +6,7 @@ namespace OglAppealingApp.Properties {
     /// size into a byte array on first read and caches it in a static field, so unused sizes are
     /// never decoded.
     /// </summary>
-    public class Resources {
+    public partial class Resources {
         /// <summary>
         /// Null means "not decoded yet". Each field is set only by its matching getter and never
         /// cleared, so once filled it keeps the same array for the life of the process.

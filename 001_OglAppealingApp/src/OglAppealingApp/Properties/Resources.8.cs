@@ -5,7 +5,7 @@ namespace OglAppealingApp.Properties {
     /// Holds the toolbar images as embedded Base64 text and hands them out as byte arrays. Every
     /// member is static, so all callers in the process share one set of cached arrays.
     /// </summary>
-    public class Resources {
+    public partial class Resources {
         /// <summary>
         /// Null means "not decoded yet". Nothing ever resets this field, so once filled the bytes
         /// stay alive for the rest of the process.
