@@ -46,17 +46,27 @@ namespace OglAppealingApp.Tests
         {
             byte[] rgba = new byte[Width * Height * 4];
             GL.ReadPixels(0, 0, Width, Height, PixelFormat.Rgba, PixelType.UnsignedByte, rgba);
-            int left = Width, top = Height, right = -1, bottom = -1;
-            for (int row = 0; row < Height; row++)
-                for (int x = 0; x < Width; x++)
-                {
-                    int i = (row * Width + x) * 4;
-                    if (match == null ? rgba[i] > 250 && rgba[i + 1] > 250 && rgba[i + 2] > 250 : !match(Color.FromArgb(rgba[i], rgba[i + 1], rgba[i + 2])))
-                        continue;
-                    int y = Height - 1 - row;
-                    left = Math.Min(left, x); right = Math.Max(right, x);
-                    top = Math.Min(top, y); bottom = Math.Max(bottom, y);
-                }
+            // GL's rows run bottom-up.
+            return Bounds(new Rectangle(0, 0, Width, Height), (x, y) =>
+            {
+                int i = ((Height - 1 - y) * Width + x) * 4;
+                return Color.FromArgb(rgba[i], rgba[i + 1], rgba[i + 2]);
+            }, match ?? (c => c.R <= 250 || c.G <= 250 || c.B <= 250));
+        }
+
+        /// <summary>
+        /// The smallest rectangle inside area that holds every pixel that matches, or an empty one.
+        /// </summary>
+        public static Rectangle Bounds(Rectangle area, Func<int, int, Color> pixel, Func<Color, bool> match)
+        {
+            int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
+            for (int y = area.Top; y < area.Bottom; y++)
+                for (int x = area.Left; x < area.Right; x++)
+                    if (match(pixel(x, y)))
+                    {
+                        left = Math.Min(left, x); right = Math.Max(right, x);
+                        top = Math.Min(top, y); bottom = Math.Max(bottom, y);
+                    }
             return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
         }
 

@@ -15,15 +15,7 @@ namespace OglAppealingApp.Tests
     {
         private static Rectangle Find(Bitmap screen, Rectangle area, Func<Color, bool> match)
         {
-            int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
-            for (int y = area.Top; y < area.Bottom; y++)
-                for (int x = area.Left; x < area.Right; x++)
-                    if (match(screen.GetPixel(x, y)))
-                    {
-                        left = Math.Min(left, x); right = Math.Max(right, x);
-                        top = Math.Min(top, y); bottom = Math.Max(bottom, y);
-                    }
-            return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
+            return GlFixture.Bounds(area, screen.GetPixel, match);
         }
 
         [Fact]
