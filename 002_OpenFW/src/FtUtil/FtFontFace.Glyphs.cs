@@ -140,6 +140,7 @@ namespace OpenFW.FtUtil
             float underlinePosition = -page.UnderlinePosition26Dot6 / 64f;
             int baselineY26Dot6 = (startY + page.VertAscenderInPPEm) << 6;
             int penX26Dot6 = startX << 6;
+            float baselineY = baselineY26Dot6 / 64f;
 
             mapping.TextureId = page.Texture.Id;
             mapping.MultiQuad.Resize(text.Length);
@@ -162,15 +163,14 @@ namespace OpenFW.FtUtil
                 FtGlyphGeometry glyph = page.Glyphs[text[i]];
                 FtGlyphMetrics metrics = glyph.Metrics26Dot6;
                 Rectangle excerpt = glyph.TextureExcerpt;
-                // CompileCharacterInternal put the rows this far below the top of the glyph's tile.
-                int tileTop = excerpt.Y + Math.Max(0, page.VertAscenderInPPEm - (metrics.HorzBearingY >> 6));
-                mapping.MultiQuad.PushGlyph(excerpt.X / textureWidth, tileTop / textureHeight, excerpt.Right / textureWidth, (tileTop + excerpt.Height) / textureHeight,
+                // CompileCharacterInternal put the glyph's rows this far below the top of its tile.
+                int glyphTop = excerpt.Y + Math.Max(0, page.VertAscenderInPPEm - (metrics.HorzBearingY >> 6));
+                mapping.MultiQuad.PushGlyph(excerpt.X / textureWidth, glyphTop / textureHeight, excerpt.Right / textureWidth, (glyphTop + excerpt.Height) / textureHeight,
                     penX26Dot6, baselineY26Dot6, metrics.HorzBearingX, -metrics.HorzBearingY, metrics.HorzBearingX + (excerpt.Width << 6), (excerpt.Height << 6) - metrics.HorzBearingY,
                     color, GlyphFormatHelper.IsShear(effects));
 
                 float penX = penX26Dot6 / 64f;
                 penX26Dot6 += metrics.HorzAdvance;
-                float baselineY = baselineY26Dot6 / 64f;
                 if (GlyphFormatHelper.IsUnderline(effects))
                     mapping.MultiQuad.PushStrike(effects, penX, penX26Dot6 / 64f, baselineY);
                 else if (GlyphFormatHelper.IsThrough(effects))
