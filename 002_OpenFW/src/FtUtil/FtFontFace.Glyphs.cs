@@ -96,6 +96,7 @@ namespace OpenFW.FtUtil
             {
                 Console.WriteLine("Failed to render character " + charCode + ", FreeType error " + error + "!");
                 glyphRect = new Rectangle(0, 0, 0, 0);
+                glyphMetrics = new FtGlyphMetrics(0, 0, 0, 0, 0, 0, 0, 0);
                 glyphBuffer = null;
             }
         }
