@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using OpenFW.FtUtil;
@@ -28,6 +29,18 @@ namespace OglAppealingApp.Tests
         {
             Assert.Null(FtFontProvider.Instance.ProvideFontFace("NoSuchFont.ttf"));
             Assert.Null(FtFontProvider.Instance.GetFamily("No Such Family"));
+
+            // A font folder that this machine doesn't have is passed over.
+            List<string> folders = (List<string>)FtFontProvider.Instance.FontFolders;
+            folders.Insert(0, "/usr/share/fonts/no-such-folder/");
+            try
+            {
+                Assert.Null(FtFontProvider.Instance.ProvideFontFace("NoSuchFont.ttf"));
+            }
+            finally
+            {
+                folders.RemoveAt(0);
+            }
         }
 
         [Fact]

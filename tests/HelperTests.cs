@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Drawing.Imaging;
 using OpenFW.GlUtil;
 using OpenFW.SysUtil;
@@ -20,6 +21,23 @@ namespace OglAppealingApp.Tests
                 bitmap.UnlockBits(data);
                 Assert.Equal(0, bitmap.GetPixel(0, 0).A);
                 Assert.Equal(255, bitmap.GetPixel(1, 0).A);
+            }
+        }
+
+        [Fact]
+        public void MakeColorTransparentMatchesRedGreenBlueWithinALockedPart()
+        {
+            using (Bitmap bitmap = new Bitmap(4, 2, PixelFormat.Format32bppArgb))
+            {
+                for (int y = 0; y < 2; y++)
+                    for (int x = 0; x < 4; x++)
+                        bitmap.SetPixel(x, y, Color.Red);
+                bitmap.SetPixel(1, 1, Color.Blue);
+                BitmapData data = bitmap.LockBits(new Rectangle(0, 0, 2, 2), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+                Assert.Equal(0, BitmapEx.MakeColorTransparent32bppArgb(data, 255, 0, 0));
+                bitmap.UnlockBits(data);
+                Assert.Equal(new[] { 0, 0, 255, 255, 0, 255, 255, 255 },
+                    new[] { 0, 1, 2, 3, 4, 5, 6, 7 }.Select(i => (int)bitmap.GetPixel(i % 4, i / 4).A));
             }
         }
 

@@ -73,6 +73,22 @@ namespace OglAppealingApp.Tests
         }
 
         [Fact]
+        public void CopyToANarrowerTextureOrAtAnOriginKeepsTheRows()
+        {
+            byte[] pixels = Pixels(6, i => (byte)(i * 10 + 1));
+            Texture texture = new Texture(3, 2);
+            Create(texture, pixels);
+            byte[] narrower = Read(texture.Copy(2, 2, 0, 0));
+            for (int row = 0; row < 2; row++)
+                Assert.Equal(pixels.Skip(row * 12).Take(8), narrower.Skip(row * 8).Take(8));
+
+            texture = new Texture(3, 2);
+            Create(texture, pixels);
+            byte[] shifted = Read(texture.Copy(3, 2, 1, 1));
+            Assert.Equal(pixels.Take(8), shifted.Skip(16).Take(8));
+        }
+
+        [Fact]
         public void TextureSizesMustBePositiveAndWithinTheMaximum()
         {
             Assert.Equal(GL.GetInteger(GetPName.MaxTextureSize), Texture.GetMaximumSize());

@@ -95,7 +95,7 @@ namespace OpenFW.FtUtil
 
         [DllImport(LIB, EntryPoint = "FT_Glyph_Stroke", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern Int32 Glyph_Stroke(IntPtr glyph, IntPtr stroker, FT_Bool destroy);
+        public static extern Int32 Glyph_Stroke(ref IntPtr glyph, IntPtr stroker, FT_Bool destroy);
 
         /// <summary>
         /// Packs four characters big-endian into one 32-bit tag; 'o','u','t','l' gives 0x6F75746C.

@@ -62,8 +62,7 @@ namespace OpenFW.FtUtil
                 if (error == 0)
                 {
                     FT.Stroker_Set(_strokerPtr, (FT_Fixed)(outlineThickness << 6), FT_Stroker_LineCap.FT_STROKER_LINECAP_ROUND, FT_Stroker_LineJoin.FT_STROKER_LINEJOIN_ROUND, (FT_Fixed)0);
-                    // FT_Glyph_Stroke takes the address of the glyph handle and replaces the glyph.
-                    error = FT.Glyph_Stroke((IntPtr)(&glyph), _strokerPtr, (FT_Bool)1);
+                    error = FT.Glyph_Stroke(ref glyph, _strokerPtr, (FT_Bool)1);
                 }
             }
 

@@ -92,6 +92,8 @@ namespace OpenFW.FtUtil
 
 			foreach (string fontFolder in _fontFolders)
 			{
+                if (!Directory.Exists(fontFolder))
+                    continue;
                 // Matching requires an exact string match against the concatenated folder and file
                 // name.
                 var fontFileTry = Directory.GetFiles(fontFolder).FirstOrDefault(f => f == fontFolder + fontFilePathName);

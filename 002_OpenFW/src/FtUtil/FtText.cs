@@ -73,14 +73,14 @@ namespace OpenFW.FtUtil
             get { return _fontFace; }
             private set
             {
-                if (_fontFace == value)
-                    return;
-
                 if (value == null)
                 {
                     Console.WriteLine("The 'FontFace' must not be null!");
                     throw new ArgumentNullException("value");
                 }
+
+                if (_fontFace == value)
+                    return;
 
                 _fontFace = value;
                 Invalid = true;

@@ -558,6 +558,7 @@ namespace OpenFW.GlUtil
             _renderData[_used].ViewY1 = (viewPosYIn26Dot6 + viewRectY1In26Dot6 - outlineThicknessIn26Dot6) >> 6;
             _renderData[_used].ViewY2 = (viewPosYIn26Dot6 + viewRectY2In26Dot6 - outlineThicknessIn26Dot6) >> 6;
             _renderData[_used].ForeColor = foreColor;
+            _renderData[_used].Format = null;
 
             _used++;
         }

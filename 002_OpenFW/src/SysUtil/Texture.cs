@@ -280,15 +280,19 @@ namespace OpenFW.SysUtil {
 
             // While an unpack buffer is bound, the IntPtr.Zero below means offset 0 in the buffer.
             GL.BindBuffer(BufferTarget.PixelUnpackBuffer, buffer); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BindBuffer-3");
-            // The region is the smaller of the two sizes on each axis. Copying a 512x128 texture
-            // into 256x256 moves a 256x128 block.
-            GL.TexSubImage2D(TextureTarget.Texture2D, 0, originX, originY, Math.Min(newWidth, this.physicalWidth), Math.Min(newHeight, this.physicalHeight), newTexture.pxFormat, newTexture.PxType, IntPtr.Zero); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexSubImage2D");
+            // The region is the smaller of the two sizes on each axis, less the origin. Copying a
+            // 512x128 texture into 256x256 moves a 256x128 block. Rows are read at this texture's
+            // physical width.
+            GL.PixelStore(PixelStoreParameter.UnpackRowLength, this.physicalWidth); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.PixelStore-1");
+            GL.TexSubImage2D(TextureTarget.Texture2D, 0, originX, originY, Math.Min(newWidth - originX, this.physicalWidth), Math.Min(newHeight - originY, this.physicalHeight), newTexture.pxFormat, newTexture.PxType, IntPtr.Zero); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexSubImage2D");
+            GL.PixelStore(PixelStoreParameter.UnpackRowLength, 0); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.PixelStore-2");
             GL.BindBuffer(BufferTarget.PixelUnpackBuffer, 0); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BindBuffer-4");
 
             GL.DeleteBuffers(1, new int[] { buffer }); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.DeleteBuffers");
 
             // Kill the old texture
             GL.DeleteTextures(1, new int[] { this.Id }); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.DeleteTextures");
+            this.Id = -1;
 
             GL.Disable(EnableCap.Texture2D); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.Disable");
 
