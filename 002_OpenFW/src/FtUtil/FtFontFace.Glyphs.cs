@@ -19,7 +19,7 @@ namespace OpenFW.FtUtil
         /// glyphRect holds the bitmap's left, its top above the baseline, its width and its rows;
         /// the metrics are in 26.6. On a FreeType error the rectangle and the metrics are empty.
         /// </summary>
-        private unsafe void LoadGlyph(ushort charCode, float characterSizeInPPEm, bool bold, uint outlineThickness, out FtGlyphMetrics glyphMetrics, out Rectangle glyphRect, out byte[] glyphBuffer)
+        private void LoadGlyph(ushort charCode, float characterSizeInPPEm, bool bold, uint outlineThickness, out FtGlyphMetrics glyphMetrics, out Rectangle glyphRect, out byte[] glyphBuffer)
         {
             glyphMetrics = new FtGlyphMetrics(0, 0, 0, 0, 0, 0, 0, 0);
             glyphRect = new Rectangle(0, 0, 0, 0);
