@@ -41,11 +41,7 @@ namespace OglAppealingApp.Tests
             // A 2x2 texture, all of it green (BGRA).
             Texture texture = new Texture(2, 2);
             byte[] green = { 0, 255, 0, 255, 0, 255, 0, 255, 0, 255, 0, 255, 0, 255, 0, 255 };
-            unsafe
-            {
-                fixed (byte* pixels = green)
-                    texture.CreateAndBindPhysicalTexture((IntPtr)pixels);
-            }
+            TextureTests.Create(texture, green);
 
             HelperBufferIntViewport viewport = new HelperBufferIntViewport();
             GlCommandSequence sequence = new GlCommandSequence();

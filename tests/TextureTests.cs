@@ -20,7 +20,7 @@ namespace OglAppealingApp.Tests
             return Enumerable.Range(0, count * 4).Select(value).ToArray();
         }
 
-        private static unsafe void Create(Texture texture, byte[] pixels)
+        internal static unsafe void Create(Texture texture, byte[] pixels)
         {
             fixed (byte* data = pixels)
                 texture.CreateAndBindPhysicalTexture((IntPtr)data);
