@@ -1,6 +1,3 @@
-using OpenTK;
-using OpenTK.Graphics;
-using OpenTK.Graphics.OpenGL;
 using System;
 
 namespace OglAppealingApp.Properties
