@@ -107,10 +107,10 @@ namespace OpenFW.FtUtil
         /// </summary>
         internal GlStringToTextureMapping RenderString(string text, float characterSizeInPPEm, bool bold, uint outlineThickness, GlyphVisualEffects visualEffects,
             int startX, int startY, Color foreColor, Dictionary<int, Tuple<Color?, GlyphVisualEffects>> characterFormats, bool applyKerning, bool applyShrink,
-            out Size extends26Dot6, out Point[] positions26Dot6)
+            out Size extents26Dot6, out Point[] positions26Dot6)
         {
             GlStringToTextureMapping mapping = new GlStringToTextureMapping();
-            extends26Dot6 = new Size(0, 0);
+            extents26Dot6 = new Size(0, 0);
             positions26Dot6 = new Point[text.Length];
 
             if (applyShrink)
@@ -178,7 +178,7 @@ namespace OpenFW.FtUtil
             }
 
             if (text.Length > 0)
-                extends26Dot6 = new Size(penX26Dot6 - (startX << 6), page.LineHeightInPPEm << 6);
+                extents26Dot6 = new Size(penX26Dot6 - (startX << 6), page.LineHeightInPPEm << 6);
             return mapping;
         }
     }

@@ -328,8 +328,8 @@ namespace OpenFW.FtUtil
                 // gives 768 / 14 = 54.
                 short underlineThickness = (short) ((characterSizeInPPEm << 6) / 14f);
                 if (FT.FT_IS_SCALABLE(_ftFaceN.Value))
-                    if ((short) _ftFaceN.Value.underline_tickness != 0)
-                        underlineThickness = (short)(long) FT.FT_MulFix((FT_Long)(long)(short) _ftFaceN.Value.underline_tickness, (FT_Long)size.metrics.y_scale);                
+                    if ((short) _ftFaceN.Value.underline_thickness != 0)
+                        underlineThickness = (short)(long) FT.FT_MulFix((FT_Long)(long)(short) _ftFaceN.Value.underline_thickness, (FT_Long)size.metrics.y_scale);                
                 var glyphPage = new FtFontPage(characterSizeInPPEm,
                     vertAscenderInPPEm, vertDescenderInPPEm, lineHeightInPPEm,
                     horzAscenderInPPEm, horzDescenderInPPEm, columnWidthInPPEm,
@@ -532,7 +532,7 @@ namespace OpenFW.FtUtil
 			return true;
 		}
 
-        private Rectangle FindGlyphRect(FtFontPage page, bool suppressPageTextureReneval, int minimumRemainingWidth, int requestedWidth, int requestedHeight, int padding)
+        private Rectangle FindGlyphRect(FtFontPage page, bool suppressPageTextureRenewal, int minimumRemainingWidth, int requestedWidth, int requestedHeight, int padding)
         {
 			int consumedHeight = page.LineHeightInPPEm + padding + padding;
 				
@@ -562,7 +562,7 @@ namespace OpenFW.FtUtil
 
 			if(activeRow == null)
 			{
-                if (suppressPageTextureReneval)
+                if (suppressPageTextureRenewal)
                 {
                     Console.WriteLine("Failed to add a new character to the font: the page texture size is not allowed to enlarge.");
                     return new Rectangle(padding, padding, 0, 0);

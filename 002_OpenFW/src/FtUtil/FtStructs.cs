@@ -110,7 +110,7 @@ namespace OpenFW.FtUtil {
         public FT_Short max_advance_width;
         public FT_Short max_advance_height;
         public FT_Short underline_position;
-        public FT_Short underline_tickness;
+        public FT_Short underline_thickness;
         public nint glyph;
         public nint size;
     }

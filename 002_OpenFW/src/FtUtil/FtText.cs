@@ -27,7 +27,7 @@ namespace OpenFW.FtUtil
         private bool _applyKerning;
         private bool _applyShrink;
         private GlStringToTextureMapping _fontTextureMapping;
-        private System.Drawing.Size _extends26Dot6;
+        private System.Drawing.Size _extents26Dot6;
         private Point[] _positions26Dot6;
         private Dictionary<int, Tuple<Color?, GlyphVisualEffects>> _characterFormats;
 
@@ -53,7 +53,7 @@ namespace OpenFW.FtUtil
             ApplyShrink = applyShrink;
 
             _fontTextureMapping = null;
-            _extends26Dot6 = new System.Drawing.Size(0, 0);
+            _extents26Dot6 = new System.Drawing.Size(0, 0);
             _positions26Dot6 = null;
 
             _characterFormats = new Dictionary<int, Tuple<Color?, GlyphVisualEffects>>();
@@ -220,12 +220,12 @@ namespace OpenFW.FtUtil
         {
             if (Invalid || _fontTextureMapping == null)
             {
-                _fontTextureMapping = _fontFace.RenderString(_text, _characterSizeInPPEm, Bold, OutlineThickness, _visualEffects, _startX, _startY, _foreColor, _characterFormats, _applyKerning, _applyShrink, out _extends26Dot6, out _positions26Dot6);
+                _fontTextureMapping = _fontFace.RenderString(_text, _characterSizeInPPEm, Bold, OutlineThickness, _visualEffects, _startX, _startY, _foreColor, _characterFormats, _applyKerning, _applyShrink, out _extents26Dot6, out _positions26Dot6);
                 Invalid = false;
             }
 
             // draw string
-            if (_extends26Dot6.Width > 0 && _extends26Dot6.Height > 0)
+            if (_extents26Dot6.Width > 0 && _extents26Dot6.Height > 0)
                 _fontTextureMapping.PlayToCurrentCoordinateSystem();
         }        
 

@@ -32,8 +32,8 @@ namespace OpenFW.SysUtil {
         private int textureId;
         private int physicalWidth;
         private int physicalHeight;
-        private int publicWidth;
-        private int publicHeight;
+        private int requestedWidth;
+        private int requestedHeight;
         private bool _isRepeated;
         private bool _isSmooth;
         /// <summary>
@@ -56,8 +56,8 @@ namespace OpenFW.SysUtil {
         private int _bitmapChannelBytes = -1;
 
         private Texture() {
-            this.publicWidth = 0;
-            this.publicHeight = 0;
+            this.requestedWidth = 0;
+            this.requestedHeight = 0;
             this.textureId = 0;
             this.physicalWidth = 0;
             this.physicalHeight = 0;
@@ -78,8 +78,8 @@ namespace OpenFW.SysUtil {
                 throw new ArgumentOutOfRangeException("The 'publicHeight' must be a positive value greater than 0.");
             }
 
-            this.publicWidth = requestedWidth;
-            this.publicHeight = requestedHeight;
+            this.requestedWidth = requestedWidth;
+            this.requestedHeight = requestedHeight;
             this.textureId = -1;
             this.physicalWidth = ToValidSize(requestedWidth);
             this.physicalHeight = ToValidSize(requestedHeight);
@@ -150,21 +150,21 @@ namespace OpenFW.SysUtil {
 
         public int RequestedWidth {
             get {
-                return this.publicWidth;
+                return this.requestedWidth;
             }
 
             private set {
-                this.publicWidth = value;
+                this.requestedWidth = value;
             }
         }
 
         public int RequestedHeight {
             get {
-                return this.publicHeight;
+                return this.requestedHeight;
             }
 
             private set {
-                this.publicHeight = value;
+                this.requestedHeight = value;
             }
         }
 
