@@ -106,28 +106,24 @@ namespace OpenFW.FtUtil
             return (FT_Int)((Byte)b3 * 16777216 + (Byte)b2 * 65536 + (Byte)b1 * 256 + (Byte)b0);
         }
 
-        /// <summary>
-        /// The bit values tested here follow FreeType's face_flags layout: 1 scalable, 2 fixed
-        /// sizes, 4 fixed width, 64 kerning.
-        /// </summary>
         public static Boolean FT_IS_FIXED_SIZES(FT_Face face)
         {
-            return (face.face_flags & (FT_Long)2L) != 0L;
+            return (face.face_flags & (FT_Long)FT_FACE_FLAGS.FT_FACE_FLAG_FIXED_SIZES) != 0L;
         }
 
         public static Boolean FT_IS_FIXED_WIDTH(FT_Face face)
         {
-            return (face.face_flags & (FT_Long)4L) != 0L;
+            return (face.face_flags & (FT_Long)FT_FACE_FLAGS.FT_FACE_FLAG_FIXED_WIDTH) != 0L;
         }
 
         public static Boolean FT_IS_SCALABLE(FT_Face face)
         {
-            return (face.face_flags & (FT_Long)1L) != 0L;
+            return (face.face_flags & (FT_Long)FT_FACE_FLAGS.FT_FACE_FLAG_SCALABLE) != 0L;
         }
 
         public static Boolean FT_HAS_KERNING(FT_Face face)
         {
-            return (face.face_flags & (FT_Long)64L) != 0L;
+            return (face.face_flags & (FT_Long)FT_FACE_FLAGS.FT_FACE_FLAG_KERNING) != 0L;
         }
 
         /// <summary>
@@ -137,7 +133,7 @@ namespace OpenFW.FtUtil
         /// </summary>
         public static FT_Long FT_MulFix(FT_Long a, FT_Long b)
         {
-            return (FT_Long)((Int64)a * (Int64)b / 65536L);
+            return a * b / 65536L;
         }
 
         /// <summary>
@@ -173,29 +169,29 @@ namespace OpenFW.FtUtil
 
     public class FT_LOAD
     {
-        public static FT_Int32 FT_LOAD_DEFAULT = (FT_Int32)0;
-        public static FT_Int32 FT_LOAD_NO_SCALE = (FT_Int32)1;
-        public static FT_Int32 FT_LOAD_NO_HINTING = (FT_Int32)2;
-        public static FT_Int32 FT_LOAD_RENDER = (FT_Int32)4;
-        public static FT_Int32 FT_LOAD_NO_BITMAP = (FT_Int32)8;
-        public static FT_Int32 FT_LOAD_VERTICAL_LAYOUT = (FT_Int32)16;
-        public static FT_Int32 FT_LOAD_FORCE_AUTOHINT = (FT_Int32)32;
-        public static FT_Int32 FT_LOAD_CROP_BITMAP = (FT_Int32)64;
-        public static FT_Int32 FT_LOAD_PEDANTIC = (FT_Int32)128;
-        public static FT_Int32 FT_LOAD_IGNORE_GLOBAL_ADVANCE_WIDTH = (FT_Int32)512;
-        public static FT_Int32 FT_LOAD_NO_RECURSE = (FT_Int32)1024;
-        public static FT_Int32 FT_LOAD_IGNORE_TRANSFORM = (FT_Int32)2048;
-        public static FT_Int32 FT_LOAD_MONOCHROME = (FT_Int32)4096;
-        public static FT_Int32 FT_LOAD_LINEAR_DESIGN = (FT_Int32)8192;
-        public static FT_Int32 FT_LOAD_NO_AUTOHINT = (FT_Int32)32768;
+        public static FT_Int32 FT_LOAD_DEFAULT = 0;
+        public static FT_Int32 FT_LOAD_NO_SCALE = 1;
+        public static FT_Int32 FT_LOAD_NO_HINTING = 2;
+        public static FT_Int32 FT_LOAD_RENDER = 4;
+        public static FT_Int32 FT_LOAD_NO_BITMAP = 8;
+        public static FT_Int32 FT_LOAD_VERTICAL_LAYOUT = 16;
+        public static FT_Int32 FT_LOAD_FORCE_AUTOHINT = 32;
+        public static FT_Int32 FT_LOAD_CROP_BITMAP = 64;
+        public static FT_Int32 FT_LOAD_PEDANTIC = 128;
+        public static FT_Int32 FT_LOAD_IGNORE_GLOBAL_ADVANCE_WIDTH = 512;
+        public static FT_Int32 FT_LOAD_NO_RECURSE = 1024;
+        public static FT_Int32 FT_LOAD_IGNORE_TRANSFORM = 2048;
+        public static FT_Int32 FT_LOAD_MONOCHROME = 4096;
+        public static FT_Int32 FT_LOAD_LINEAR_DESIGN = 8192;
+        public static FT_Int32 FT_LOAD_NO_AUTOHINT = 32768;
         public static FT_Int32 FT_LOAD_TARGET_NORMAL = FT_LOAD_TARGET(0);
         public static FT_Int32 FT_LOAD_TARGET_LIGHT = FT_LOAD_TARGET(1);
         public static FT_Int32 FT_LOAD_TARGET_MONO = FT_LOAD_TARGET(2);
         public static FT_Int32 FT_LOAD_TARGET_LCD = FT_LOAD_TARGET(3);
         public static FT_Int32 FT_LOAD_TARGET_LCD_V = FT_LOAD_TARGET(4);
-        public static FT_Int32 FT_LOAD_COLOR = (FT_Int32)1048576;
-        public static FT_Int32 FT_LOAD_COMPUTE_METRICS = (FT_Int32)2097152;
-        public static FT_Int32 FT_LOAD_BITMAP_METRICS_ONLY = (FT_Int32)4194304;
+        public static FT_Int32 FT_LOAD_COLOR = 1048576;
+        public static FT_Int32 FT_LOAD_COMPUTE_METRICS = 2097152;
+        public static FT_Int32 FT_LOAD_BITMAP_METRICS_ONLY = 4194304;
 
         /// <summary>
         /// Only the low four bits of x are used, placed at bits 16 to 19; target 3 (LCD) gives
@@ -213,18 +209,18 @@ namespace OpenFW.FtUtil
         public FT_Pos y;
 
         /// <summary>
-        /// Widens to 64 bits before converting, so negative coordinates keep their sign.
+        /// Widens to 64 bits, so negative coordinates keep their sign.
         /// </summary>
         public FT_Vector(Int32 vX, Int32 vY)
         {
-            this.x = (FT_Pos)(Int64)vX;
-            this.y = (FT_Pos)(Int64)vY;
+            this.x = vX;
+            this.y = vY;
         }
 
         public FT_Vector(Int64 vX, Int64 vY)
         {
-            this.x = (FT_Pos)vX;
-            this.y = (FT_Pos)vY;
+            this.x = vX;
+            this.y = vY;
         }
     }
 }

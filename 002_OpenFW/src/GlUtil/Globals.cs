@@ -37,20 +37,20 @@ namespace OpenFW.GlUtil
         internal static void CheckError(string className, string methodName, string callName)
         {
             int err = (int)GL.GetError();
-            if (err == (int)GL_NO_ERROR) return; // Skip in case of no error
+            if (err == GL_NO_ERROR) return; // Skip in case of no error
 
             // A code not in the list still gets reported, just under the generic text.
             string errText = "Unknown error";
             string errDesc = "No description";
-            if (err == (int)GL_INVALID_ENUM) { errText = "GL_INVALID_ENUM"; errDesc = "An unacceptable value has been specified for an enumerated argument."; }
-            else if (err == (int)GL_INVALID_VALUE) { errText = "GL_INVALID_VALUE"; errDesc = "A numeric argument is out of range."; }
-            else if (err == (int)GL_INVALID_OPERATION) { errText = "GL_INVALID_OPERATION"; errDesc = "The specified operation is not allowed in the current state."; }
-            else if (err == (int)GL_STACK_OVERFLOW) { errText = "GL_STACK_OVERFLOW"; errDesc = "This command would cause a stack overflow."; }
-            else if (err == (int)GL_STACK_UNDERFLOW) { errText = "GL_STACK_UNDERFLOW"; errDesc = "This command would cause a stack underflow."; }
-            else if (err == (int)GL_OUT_OF_MEMORY) { errText = "GL_OUT_OF_MEMORY"; errDesc = "There is not enough memory left to execute the command."; }
-            else if (err == (int)GL_INVALID_FRAMEBUFFER_OPERATION) { errText = "GL_INVALID_FRAMEBUFFER_OPERATION"; errDesc = "The object bound to FRAMEBUFFER_BINDING is not 'framebuffer complete'."; }
-            else if (err == (int)GL_CONTEXT_LOST) { errText = "GL_CONTEXT_LOST"; errDesc = "The context has been lost, due to a graphics card reset."; }
-            else if (err == (int)GL_TABLE_TOO_LARGE) { errText = "GL_TABLE_TOO_LARGE"; errDesc = "The exceeds the size limit. This is part of the (Architecture Review Board) ARB_imaging extension."; }
+            if (err == GL_INVALID_ENUM) { errText = "GL_INVALID_ENUM"; errDesc = "An unacceptable value has been specified for an enumerated argument."; }
+            else if (err == GL_INVALID_VALUE) { errText = "GL_INVALID_VALUE"; errDesc = "A numeric argument is out of range."; }
+            else if (err == GL_INVALID_OPERATION) { errText = "GL_INVALID_OPERATION"; errDesc = "The specified operation is not allowed in the current state."; }
+            else if (err == GL_STACK_OVERFLOW) { errText = "GL_STACK_OVERFLOW"; errDesc = "This command would cause a stack overflow."; }
+            else if (err == GL_STACK_UNDERFLOW) { errText = "GL_STACK_UNDERFLOW"; errDesc = "This command would cause a stack underflow."; }
+            else if (err == GL_OUT_OF_MEMORY) { errText = "GL_OUT_OF_MEMORY"; errDesc = "There is not enough memory left to execute the command."; }
+            else if (err == GL_INVALID_FRAMEBUFFER_OPERATION) { errText = "GL_INVALID_FRAMEBUFFER_OPERATION"; errDesc = "The object bound to FRAMEBUFFER_BINDING is not 'framebuffer complete'."; }
+            else if (err == GL_CONTEXT_LOST) { errText = "GL_CONTEXT_LOST"; errDesc = "The context has been lost, due to a graphics card reset."; }
+            else if (err == GL_TABLE_TOO_LARGE) { errText = "GL_TABLE_TOO_LARGE"; errDesc = "The exceeds the size limit. This is part of the (Architecture Review Board) ARB_imaging extension."; }
 
             // The three names only label the message, so the caller has to pass the GL call it
             // just made for the report to point at the right place.
