@@ -88,9 +88,9 @@ namespace OpenFW.FtUtil
             // size pointer where needed.
             _ftFaceN = (FT_Face) Marshal.PtrToStructure(_facePtr, typeof(FT_Face));
 
-            // Face flag bit 1 marks a scalable outline font; every size computation below assumes
-            // outlines, so fixed-size bitmap fonts are refused.
-            if (((int)(long)_ftFaceN.Value.face_flags & 1) != 1)
+            // A scalable outline font is needed; every size computation below assumes outlines,
+            // so fixed-size bitmap fonts are refused.
+            if (!FT.FT_IS_SCALABLE(_ftFaceN.Value))
             {
                 FT.Done_FreeType(_libPtr);
                 Console.WriteLine("Font, initialized fom '" + fontFilePath + "' must be scalable!");
@@ -99,9 +99,8 @@ namespace OpenFW.FtUtil
 
             FontFilePath = fontFilePath;
 
-            // Face flag bit 16 marks horizontal metrics; without them the face is kept, but
-            // SupportHorzText reports false.
-            if (((int)(long)_ftFaceN.Value.face_flags & 16) != 16)
+            // Without horizontal metrics the face is kept, but SupportHorzText reports false.
+            if ((_ftFaceN.Value.face_flags & (FT_Long)FT_FACE_FLAGS.FT_FACE_FLAG_HORIZONTAL) == 0)
             {
                 Console.WriteLine("WARNING! The font, initialized fom '" + fontFilePath + "' is not suitable for horizontal text layout.");
                 SupportHorzText = false;
@@ -109,8 +108,7 @@ namespace OpenFW.FtUtil
             else
                 SupportHorzText = true;
 
-            // Face flag bit 4 marks a fixed-width face.
-            if (((int)(long)_ftFaceN.Value.face_flags & 4) != 4)
+            if (!FT.FT_IS_FIXED_WIDTH(_ftFaceN.Value))
                 Monospace = false;
             else
                 Monospace = true;
@@ -206,7 +204,7 @@ namespace OpenFW.FtUtil
         /// </summary>
         public short Ascender
         {
-            get { return (short) (_ftFaceN == null ? (FT_Short)0 : _ftFaceN.Value.ascender); }
+            get { return _ftFaceN == null ? (short)0 : _ftFaceN.Value.ascender; }
         }
 
         /// <summary>
@@ -214,7 +212,7 @@ namespace OpenFW.FtUtil
         /// </summary>
         public short Descender
         {
-            get { return (short) (_ftFaceN == null ? (FT_Short)0 : _ftFaceN.Value.descender); }
+            get { return _ftFaceN == null ? (short)0 : _ftFaceN.Value.descender; }
         }
 
         /// <summary>
@@ -222,7 +220,7 @@ namespace OpenFW.FtUtil
         /// </summary>
         public short LineHeight
         {
-            get { return (short) (_ftFaceN == null ? (FT_Short)0 : _ftFaceN.Value.height); }
+            get { return _ftFaceN == null ? (short)0 : _ftFaceN.Value.height; }
         }
 
         /// <summary>
@@ -232,7 +230,7 @@ namespace OpenFW.FtUtil
         {
             // Descender is negative, so subtracting it adds its magnitude, e.g. 1854 - (-434) =
             // 2288 font units.
-            get { return (short) (_ftFaceN == null ? 0 : (short)_ftFaceN.Value.ascender - (short)_ftFaceN.Value.descender); }
+            get { return (short)(_ftFaceN == null ? 0 : _ftFaceN.Value.ascender - _ftFaceN.Value.descender); }
         }
 
         /// <summary>
@@ -295,26 +293,22 @@ namespace OpenFW.FtUtil
 		{
             // Size is passed in 26.6 fixed point (value shifted left by 6), e.g. 12 becomes 768,
             // at 96 DPI in both directions.
-            FT.Set_Char_Size(_facePtr, (FT_F26Dot6)(long)(characterSizeInPPEm << 6), (FT_F26Dot6)(long)(characterSizeInPPEm << 6), (FT_UInt)96u, (FT_UInt)96u);
-            if (!SetCurrentSize((FT_UInt)characterSizeInPPEm))
+            FT.Set_Char_Size(_facePtr, characterSizeInPPEm << 6, characterSizeInPPEm << 6, 96u, 96u);
+            if (!SetCurrentSize(characterSizeInPPEm))
 		        return;
 			// Pages are keyed by size, weight and outline together, so each combination gets its
 			// own texture.
 			ulong pageIndex = ToPageIndex(characterSizeInPPEm, bold, outlineThickness);            
             if(!_pages.ContainsKey(pageIndex))
             {
-				FT_Face face = _ftFaceN.Value;
                     // The bounding box is scaled to pixels through the max advance and rounded
                     // away from zero by 0.49, e.g. yMax 2000, advance 2400, size 12 gives 10.49,
                     // stored as 10.
-                    short vertAscenderInPPEm = (short) ((float)face.bbox.yMax / (short) _ftFaceN.Value.max_advance_height * characterSizeInPPEm + 0.49f);
-				FT_Face face2 = _ftFaceN.Value;
-                    short vertDescenderInPPEm = (short) ((float)face2.bbox.yMin / (short) _ftFaceN.Value.max_advance_height * characterSizeInPPEm - 0.49f);
+                    short vertAscenderInPPEm = (short) ((float)_ftFaceN.Value.bbox.yMax / _ftFaceN.Value.max_advance_height * characterSizeInPPEm + 0.49f);
+                    short vertDescenderInPPEm = (short) ((float)_ftFaceN.Value.bbox.yMin / _ftFaceN.Value.max_advance_height * characterSizeInPPEm - 0.49f);
                     short lineHeightInPPEm = (short)(vertAscenderInPPEm - vertDescenderInPPEm);
-				FT_Face face3 = _ftFaceN.Value;
-                    short horzAscenderInPPEm = (short) ((float)face3.bbox.xMax / (short) _ftFaceN.Value.max_advance_width * characterSizeInPPEm + 0.49f);
-				FT_Face face4 = _ftFaceN.Value;
-                    short horzDescenderInPPEm = (short) ((float)face4.bbox.xMin / (short) _ftFaceN.Value.max_advance_width * characterSizeInPPEm - 0.49f);
+                    short horzAscenderInPPEm = (short) ((float)_ftFaceN.Value.bbox.xMax / _ftFaceN.Value.max_advance_width * characterSizeInPPEm + 0.49f);
+                    short horzDescenderInPPEm = (short) ((float)_ftFaceN.Value.bbox.xMin / _ftFaceN.Value.max_advance_width * characterSizeInPPEm - 0.49f);
                     short columnWidthInPPEm = (short)(horzAscenderInPPEm - horzDescenderInPPEm);
                 FT_SizeRec size = (FT_SizeRec) Marshal.PtrToStructure(_ftFaceN.Value.size, typeof(FT_SizeRec));
                 // Fallback underline offset of one tenth of the 26.6 size below the baseline, e.g.
@@ -322,14 +316,14 @@ namespace OpenFW.FtUtil
                 // position.
                 short underlinePosition = (short) ((characterSizeInPPEm << 6) / -10.0f);
                 if (FT.FT_IS_SCALABLE(_ftFaceN.Value))
-                    if ((short) _ftFaceN.Value.underline_position != 0)
-                        underlinePosition = (short)(long) FT.FT_MulFix((FT_Long)(long)(short) _ftFaceN.Value.underline_position, (FT_Long)size.metrics.y_scale);
+                    if (_ftFaceN.Value.underline_position != 0)
+                        underlinePosition = (short) FT.FT_MulFix(_ftFaceN.Value.underline_position, size.metrics.y_scale);
                 // Fallback underline thickness of one fourteenth of the 26.6 size, e.g. size 12
                 // gives 768 / 14 = 54.
                 short underlineThickness = (short) ((characterSizeInPPEm << 6) / 14f);
                 if (FT.FT_IS_SCALABLE(_ftFaceN.Value))
-                    if ((short) _ftFaceN.Value.underline_thickness != 0)
-                        underlineThickness = (short)(long) FT.FT_MulFix((FT_Long)(long)(short) _ftFaceN.Value.underline_thickness, (FT_Long)size.metrics.y_scale);                
+                    if (_ftFaceN.Value.underline_thickness != 0)
+                        underlineThickness = (short) FT.FT_MulFix(_ftFaceN.Value.underline_thickness, size.metrics.y_scale);                
                 var glyphPage = new FtFontPage(characterSizeInPPEm,
                     vertAscenderInPPEm, vertDescenderInPPEm, lineHeightInPPEm,
                     horzAscenderInPPEm, horzDescenderInPPEm, columnWidthInPPEm,
@@ -352,8 +346,7 @@ namespace OpenFW.FtUtil
             Bitmap bitmap = new Bitmap(curPage.Texture.PhysicalWidth, curPage.Texture.PhysicalHeight, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             // Sets the top-left pixel to opaque white before the glyphs are written.
             bitmap.SetPixel(0, 0, Color.FromArgb(255, 255, 255, 255));
-            System.Drawing.Imaging.BitmapData bitmapData = null;
-            bitmapData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, bitmap.PixelFormat);
+            System.Drawing.Imaging.BitmapData bitmapData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, bitmap.PixelFormat);
 			for (ushort c = 0; c < INITIAL_CHARACTER_RANGE; c++)
                 CompileCharacterPreTextureCreation(curPage, c, characterSizeInPPEm, bold, outlineThickness, bitmapData);
 
@@ -380,7 +373,7 @@ namespace OpenFW.FtUtil
         /// </summary>
         private FtGlyphGeometry CompileCharacterPostTextureCreation(FtFontPage page, ushort charCode, float characterSizeInPPEm, bool bold, uint outlineThickness)
         {
-			Bitmap bitmap = new System.Drawing.Bitmap((int) page.ColumnWidthInPPEm, (int) page.LineHeightInPPEm, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+			Bitmap bitmap = new System.Drawing.Bitmap(page.ColumnWidthInPPEm, page.LineHeightInPPEm, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             System.Drawing.Imaging.BitmapData bitmapData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, bitmap.PixelFormat);
             FtGlyphGeometry glyphGeometry = CompileCharacterInternal(page, charCode, characterSizeInPPEm, bold, outlineThickness, bitmapData, true);
 			if(glyphGeometry != null)
@@ -405,10 +398,7 @@ namespace OpenFW.FtUtil
 
 		private unsafe FtGlyphGeometry CompileCharacterInternal(FtFontPage page, ushort charCode, float characterSizeInPPEm, bool bold, uint outlineThickness, System.Drawing.Imaging.BitmapData bitmapData, bool individualTargetBitmap)
         {            
-            FtGlyphMetrics glyphMetrics = null;
-            Rectangle glyphRect = new Rectangle(0, 0, 0, 0);
-            byte[] glyphBuffer = null;
-            LoadGlyph(charCode, characterSizeInPPEm, bold, outlineThickness, out glyphMetrics, out glyphRect, out glyphBuffer);
+            LoadGlyph(charCode, characterSizeInPPEm, bold, outlineThickness, out FtGlyphMetrics glyphMetrics, out Rectangle glyphRect, out byte[] glyphBuffer);
 			Rectangle glyphTextureExcerpt = new Rectangle(TEXTURE_TILE_PADDING, TEXTURE_TILE_PADDING, 0, 0);
 			if(glyphRect.Width > 0 && glyphRect.Height > 0)
 			{
@@ -427,7 +417,7 @@ namespace OpenFW.FtUtil
 
 			// Offsets rows so glyphs sit on a common baseline inside the line height; clamped so a
 			// glyph taller than the ascender does not start above its tile.
-			int baseline = Math.Max(0, (int) page.VertAscenderInPPEm - glyphRect.Y);
+			int baseline = Math.Max(0, page.VertAscenderInPPEm - glyphRect.Y);
 
             if (bitmapData != null)
             {
@@ -469,18 +459,18 @@ namespace OpenFW.FtUtil
 			// Code 0 on either side means there is no neighbour, so no kerning is applied.
 			if(charCode1 == 0 ||charCode2 == 0)
 				return new FT_Vector();
-            if (_ftFaceN != null && FT.FT_HAS_KERNING(_ftFaceN.Value) && SetCurrentSize((FT_UInt)(uint) (characterSizeInPPEm + 0.49f)))
+            if (_ftFaceN != null && FT.FT_HAS_KERNING(_ftFaceN.Value) && SetCurrentSize((uint) (characterSizeInPPEm + 0.49f)))
 			{
-                uint x = FT.Get_Char_Index(_facePtr, (FT_ULong)(ulong)charCode1); // freetype char index for char
-                uint y = FT.Get_Char_Index(_facePtr, (FT_ULong)(ulong)charCode2); // char right from char
+                uint x = FT.Get_Char_Index(_facePtr, charCode1); // freetype char index for char
+                uint y = FT.Get_Char_Index(_facePtr, charCode2); // char right from char
 
                 FT_Vector kerning;
-                FT.Get_Kerning(_facePtr, (FT_UInt)x, (FT_UInt)y, (FT_UInt)0u, out kerning);
+                FT.Get_Kerning(_facePtr, x, y, (FT_UInt)FT_Kerning_Mode.FT_KERNING_DEFAULT, out kerning);
 
                 if (!FT.FT_IS_SCALABLE(_ftFaceN.Value))
                 {
-                    kerning.x = (FT_Pos)((long)kerning.x * 0L);
-                    kerning.y = (FT_Pos)((long)kerning.y * 0L);
+                    kerning.x = kerning.x * 0L;
+                    kerning.y = kerning.y * 0L;
                 }
 
 				return kerning;
@@ -500,18 +490,18 @@ namespace OpenFW.FtUtil
 
             FT_SizeRec size = (FT_SizeRec) Marshal.PtrToStructure(_ftFaceN.Value.size, typeof(FT_SizeRec));
 
-            FT_UInt x_ppem = (FT_UInt)size.metrics.x_ppem;
+            FT_UInt x_ppem = size.metrics.x_ppem;
             if (x_ppem != characterSizeInPPEm)
 			{
                 // Width 0 tells FreeType to derive the width from the height.
-                int errorCode = FT.Set_Pixel_Sizes(_facePtr, (FT_UInt)0u, characterSizeInPPEm);
+                int errorCode = FT.Set_Pixel_Sizes(_facePtr, 0u, characterSizeInPPEm);
 				if(errorCode == FT.Err_Invalid_Pixel_Size)
 				{
 					if(FT.FT_IS_SCALABLE(_ftFaceN.Value) == false)
 					{
                         Console.WriteLine("Failed to set bitmap font size to " + characterSizeInPPEm + "!");
 						string availSizes = "";
-						int numFixedSizes = (int) _ftFaceN.Value.num_fixed_sizes;
+						int numFixedSizes = _ftFaceN.Value.num_fixed_sizes;
 						if(numFixedSizes > 0)
 						{
 							int size_byte_size = Marshal.SizeOf(typeof(FT_Bitmap_Size));
@@ -519,7 +509,7 @@ namespace OpenFW.FtUtil
 							for(int n = 0; n < numFixedSizes; n++)
                                 available_sizes[n] = (FT_Bitmap_Size) Marshal.PtrToStructure(new IntPtr(((IntPtr)_ftFaceN.Value.available_sizes).ToInt32() + (size_byte_size * n)), typeof(FT_Bitmap_Size));
 
-							for(int n = 0; n < (int) _ftFaceN.Value.num_fixed_sizes; n++)					
+							for(int n = 0; n < _ftFaceN.Value.num_fixed_sizes; n++)					
                                 availSizes += available_sizes[n].height + " ";
                         }
                         Console.WriteLine("Available sizes are: " + availSizes);
@@ -578,9 +568,7 @@ namespace OpenFW.FtUtil
 				    int originalHeight = page.Texture.PhysicalHeight;
                     if (originalHeight * 2 <= Texture.GetMaximumSize())
 				    {
-						Texture newTexture = page.Texture.Copy(originalWidth, originalHeight * 2, 0, 0);
-						page.Texture = null;
-						page.Texture = newTexture;
+						page.Texture = page.Texture.Copy(originalWidth, originalHeight * 2, 0, 0);
 				    }
                     else
                     {
