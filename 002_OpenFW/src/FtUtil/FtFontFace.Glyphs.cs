@@ -25,13 +25,13 @@ namespace OpenFW.FtUtil
             glyphRect = new Rectangle(0, 0, 0, 0);
             glyphBuffer = null;
 
-            if (!SetCurrentSize((FT_UInt)(uint)(characterSizeInPPEm + 0.49f)))
+            if (!SetCurrentSize((uint)(characterSizeInPPEm + 0.49f)))
             {
                 Console.WriteLine("Failed to set the character size " + characterSizeInPPEm + " for character " + charCode + "!");
                 return;
             }
 
-            int error = FT.Load_Char(_facePtr, (FT_ULong)(ulong)charCode, FT_LOAD.FT_LOAD_DEFAULT);
+            int error = FT.Load_Char(_facePtr, charCode, FT_LOAD.FT_LOAD_DEFAULT);
             if (error != 0)
             {
                 Console.WriteLine("Failed to load character " + charCode + ", FreeType error " + error + "!");
@@ -61,7 +61,7 @@ namespace OpenFW.FtUtil
                     error = FT.Stroker_New(_libPtr, out _strokerPtr);
                 if (error == 0)
                 {
-                    FT.Stroker_Set(_strokerPtr, (FT_Fixed)(outlineThickness << 6), FT_Stroker_LineCap.FT_STROKER_LINECAP_ROUND, FT_Stroker_LineJoin.FT_STROKER_LINEJOIN_ROUND, (FT_Fixed)0);
+                    FT.Stroker_Set(_strokerPtr, (FT_Fixed)(outlineThickness << 6), FT_Stroker_LineCap.FT_STROKER_LINECAP_ROUND, FT_Stroker_LineJoin.FT_STROKER_LINEJOIN_ROUND, 0);
                     error = FT.Glyph_Stroke(ref glyph, _strokerPtr, (FT_Bool)1);
                 }
             }
@@ -75,7 +75,7 @@ namespace OpenFW.FtUtil
                 FT_BitmapGlyph bitmapGlyph = (FT_BitmapGlyph)Marshal.PtrToStructure(glyph, typeof(FT_BitmapGlyph));
                 if (bold && !isOutline)
                 {
-                    error = FT.Bitmap_Embolden(_libPtr, ref bitmapGlyph.bitmap, (FT_Pos)boldStrength, (FT_Pos)0);
+                    error = FT.Bitmap_Embolden(_libPtr, ref bitmapGlyph.bitmap, boldStrength, 0);
                     Marshal.StructureToPtr(bitmapGlyph, glyph, false);
                 }
 
@@ -83,7 +83,7 @@ namespace OpenFW.FtUtil
                 glyphRect = new Rectangle(bitmapGlyph.left, bitmapGlyph.top, (int)bitmap.width, (int)bitmap.rows);
                 glyphBuffer = new byte[glyphRect.Width * glyphRect.Height];
                 for (int row = 0; row < glyphRect.Height; row++)
-                    Marshal.Copy((IntPtr)bitmap.buffer + row * bitmap.pitch, glyphBuffer, row * glyphRect.Width, glyphRect.Width);
+                    Marshal.Copy(bitmap.buffer + row * bitmap.pitch, glyphBuffer, row * glyphRect.Width, glyphRect.Width);
 
                 glyphMetrics = new FtGlyphMetrics((int)slot.advance.x + boldStrength, glyphRect.X << 6, glyphRect.Y << 6,
                     (int)slot.metrics.vertAdvance, (int)slot.metrics.vertBearingX, (int)slot.metrics.vertBearingY,

@@ -88,7 +88,7 @@ namespace OpenFW.GlUtil
 
             // Bottom and top are swapped so y grows downward: for 800x600, (0,0) is the top-left
             // corner and (800,600) the bottom-right.
-            GL.Ortho(0.0f, (double)width, (double)height, 0.0f, -1.0f, 1.0f);
+            GL.Ortho(0.0f, width, height, 0.0f, -1.0f, 1.0f);
             Globals.CheckError(typeof(GLU).Name, functionName, "GL.Ortho");
             GL.Viewport(0, 0, width, height);
             Globals.CheckError(typeof(GLU).Name, functionName, "GL.Viewport");

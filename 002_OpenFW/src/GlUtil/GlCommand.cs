@@ -543,7 +543,7 @@ namespace OpenFW.GlUtil
 
             // The slant is about 0.209 of the rect height. For a 1280 (20 px) rect that gives 267,
             // so the top edge shifts 133 right and the bottom edge 133 left.
-            int italicNoAngle = (italic) ? ((int)(0.209f * (viewRectY2In26Dot6-viewRectY1In26Dot6))) : 00;
+            int italicNoAngle = (italic) ? ((int)(0.209f * (viewRectY2In26Dot6-viewRectY1In26Dot6))) : 0;
 
             _renderData[_used].GlyphX1 = glyphX1;
             _renderData[_used].GlyphY1 = glyphY1;

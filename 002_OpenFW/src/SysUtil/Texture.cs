@@ -258,16 +258,14 @@ namespace OpenFW.SysUtil {
             int buffer;
             GL.GenBuffers(1, out buffer); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.GenBuffers");
             GL.BindBuffer(BufferTarget.PixelPackBuffer, buffer); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BindBuffer-1");
-            IntPtr nullPtr = IntPtr.Zero;
             // The buffer is sized for the whole physical level 0, so GetTexImage fits into it.
-            GL.BufferData(BufferTarget.PixelPackBuffer, (IntPtr)this.RequiredMemoryUsage, nullPtr, BufferUsageHint.StreamDraw); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BufferData");
+            GL.BufferData(BufferTarget.PixelPackBuffer, (IntPtr)this.RequiredMemoryUsage, IntPtr.Zero, BufferUsageHint.StreamDraw); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BufferData");
 
             GL.BindTexture(TextureTarget.Texture2D, this.Id); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BindTexture");
 
-            IntPtr offset = IntPtr.Zero;
             // While a pack buffer is bound, this last argument is a byte offset into that buffer,
             // not a client pointer.
-            GL.GetTexImage(TextureTarget.Texture2D, 0, this.pxFormat, this.pxType, offset ); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.GetTexImage");
+            GL.GetTexImage(TextureTarget.Texture2D, 0, this.pxFormat, this.pxType, IntPtr.Zero); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.GetTexImage");
 
             GL.BindBuffer(BufferTarget.PixelPackBuffer, 0); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BindBuffer-2");
 
@@ -391,7 +389,7 @@ namespace OpenFW.SysUtil {
                     if (bindTarget != this.Id) {
                         GL.BindTexture(TextureTarget.Texture2D, this.Id); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BindTexture-1");
                     }
-                    GL.TexSubImage2D(TextureTarget.Texture2D, 0, (int)x, (int)y, width, height, this.PxFormat, this.PxType, sourcePixels); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexSubImage2D");
+                    GL.TexSubImage2D(TextureTarget.Texture2D, 0, x, y, width, height, this.PxFormat, this.PxType, sourcePixels); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexSubImage2D");
                     GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, _isSmooth ? (int)TextureMinFilter.Linear : (int)TextureMinFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-3");
                     GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, _isSmooth ? (int)TextureMinFilter.Linear : (int)TextureMinFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-4");
                     // Submits the upload before the context lock is released.
