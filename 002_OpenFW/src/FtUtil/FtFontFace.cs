@@ -1,13 +1,9 @@
 using System;
-using System.Security.Cryptography;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.IO;
 using System.Drawing;
 using OpenFW.SysUtil;
-using OpenFW.GlUtil;   
-using OpenFW;
 using OpenTK.Graphics.OpenGL;
 
 /// <summary>

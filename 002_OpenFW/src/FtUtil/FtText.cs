@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using OpenFW.GlUtil;
-using OpenFW;
 
 /// <summary>
 /// Utility classes using the FreeType library in C#

@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Runtime.InteropServices;
 
 using OpenTK.Graphics.OpenGL;
 using System.Drawing;
