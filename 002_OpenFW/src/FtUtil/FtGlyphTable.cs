@@ -18,7 +18,7 @@ namespace OpenFW.FtUtil {
         /// dictionary.
         /// </summary>
         public FtGlyphTable(UInt16 initialCharacterRange) {
-            _initialData = new FtGlyphGeometry[(int)initialCharacterRange];
+            _initialData = new FtGlyphGeometry[initialCharacterRange];
             _moreData = new Dictionary<UInt16, FtGlyphGeometry>();
         }
 

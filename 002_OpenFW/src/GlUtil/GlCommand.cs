@@ -420,7 +420,7 @@ namespace OpenFW.GlUtil
             // texture is bound again each time.
             GL.BindTexture(TextureTarget.Texture2D, TextureId);
             GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, (int)TextureMagFilter.Linear);
-            GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, (int)TextureMagFilter.Linear);
+            GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, (int)TextureMinFilter.Linear);
 
             // Render main quad
             GL.Begin(PrimitiveType.Quads);

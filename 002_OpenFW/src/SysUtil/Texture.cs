@@ -327,7 +327,7 @@ namespace OpenFW.SysUtil {
             GL.TexImage2D(TextureTarget.Texture2D, 0, PxInternalFormat, physicalWidth, physicalHeight, 0, PxFormat, pxType, data); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexImage2D");
             GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureWrapS, _isRepeated ? (int)TextureWrapMode.Repeat : textureEdgeClamp ? edgeClamp : (int)TextureWrapMode.Clamp); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-1");
             GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureWrapT, _isRepeated ? (int)TextureWrapMode.Repeat : textureEdgeClamp ? edgeClamp : (int)TextureWrapMode.Clamp); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-2");
-            GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, _isSmooth ? (int)TextureMinFilter.Linear : (int)TextureMinFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-3");
+            GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, _isSmooth ? (int)TextureMagFilter.Linear : (int)TextureMagFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-3");
             GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, _isSmooth ? (int)TextureMinFilter.Linear : (int)TextureMinFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-4");
 
             return this.Id;
@@ -390,7 +390,7 @@ namespace OpenFW.SysUtil {
                         GL.BindTexture(TextureTarget.Texture2D, this.Id); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.BindTexture-1");
                     }
                     GL.TexSubImage2D(TextureTarget.Texture2D, 0, x, y, width, height, this.PxFormat, this.PxType, sourcePixels); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexSubImage2D");
-                    GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, _isSmooth ? (int)TextureMinFilter.Linear : (int)TextureMinFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-3");
+                    GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, _isSmooth ? (int)TextureMagFilter.Linear : (int)TextureMagFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-3");
                     GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, _isSmooth ? (int)TextureMinFilter.Linear : (int)TextureMinFilter.Nearest); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.TexParameter-4");
                     // Submits the upload before the context lock is released.
                     GL.Flush(); Globals.CheckError(typeof(Texture).Name, entryPoint, "GL.Flush");
