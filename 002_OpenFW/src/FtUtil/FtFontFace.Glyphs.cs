@@ -79,25 +79,24 @@ namespace OpenFW.FtUtil
                     Marshal.StructureToPtr(bitmapGlyph, glyph, false);
                 }
 
-                FT_Bitmap bitmap = bitmapGlyph.bitmap;
-                glyphRect = new Rectangle(bitmapGlyph.left, bitmapGlyph.top, (int)bitmap.width, (int)bitmap.rows);
-                glyphBuffer = new byte[glyphRect.Width * glyphRect.Height];
-                for (int row = 0; row < glyphRect.Height; row++)
-                    Marshal.Copy(bitmap.buffer + row * bitmap.pitch, glyphBuffer, row * glyphRect.Width, glyphRect.Width);
+                // The results are written only when every step succeeded; otherwise they stay empty.
+                if (error == 0)
+                {
+                    FT_Bitmap bitmap = bitmapGlyph.bitmap;
+                    glyphRect = new Rectangle(bitmapGlyph.left, bitmapGlyph.top, (int)bitmap.width, (int)bitmap.rows);
+                    glyphBuffer = new byte[glyphRect.Width * glyphRect.Height];
+                    for (int row = 0; row < glyphRect.Height; row++)
+                        Marshal.Copy(bitmap.buffer + row * bitmap.pitch, glyphBuffer, row * glyphRect.Width, glyphRect.Width);
 
-                glyphMetrics = new FtGlyphMetrics((int)slot.advance.x + boldStrength, glyphRect.X << 6, glyphRect.Y << 6,
-                    (int)slot.metrics.vertAdvance, (int)slot.metrics.vertBearingX, (int)slot.metrics.vertBearingY,
-                    glyphRect.Width << 6, glyphRect.Height << 6);
+                    glyphMetrics = new FtGlyphMetrics((int)slot.advance.x + boldStrength, glyphRect.X << 6, glyphRect.Y << 6,
+                        (int)slot.metrics.vertAdvance, (int)slot.metrics.vertBearingX, (int)slot.metrics.vertBearingY,
+                        glyphRect.Width << 6, glyphRect.Height << 6);
+                }
             }
             FT.Done_Glyph(glyph);
 
             if (error != 0)
-            {
                 Console.WriteLine("Failed to render character " + charCode + ", FreeType error " + error + "!");
-                glyphRect = new Rectangle(0, 0, 0, 0);
-                glyphMetrics = new FtGlyphMetrics(0, 0, 0, 0, 0, 0, 0, 0);
-                glyphBuffer = null;
-            }
         }
 
         /// <summary>
